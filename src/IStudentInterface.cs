@@ -1,0 +1,13 @@
+using System;
+using System.Web;
+
+namespace ClassMngmnt.Models
+{
+    public interface IStudentInterface
+    {
+         void add(Object o);
+         int login_Check(string e, string p);
+
+
+    }
+}

@@ -1,0 +1,65 @@
+using System;
+using System.Collections.Generic;
+using System.Data.Entity;
+using System.Linq;
+
+namespace ClassMngmnt.Models
+{
+    public class TeacherClass:ITeacherInterface
+    {
+        ClassMngmntEntities9 std = new ClassMngmntEntities9();
+
+        public int login_Check(string email, string password)
+        {
+            ClassMngmntEntities9 eb = new ClassMngmntEntities9();
+            Teacher t = new Teacher();
+
+            try
+            {
+                t = (from c in eb.Teachers where c.Email.Equals(email) && c.Password.Equals(password) select c).FirstOrDefault();
+
+                if (t != null)
+                {
+                    return 1;
+                }
+                else
+                {
+                    return 0;
+                }
+            }
+
+            catch (Exception e)
+            {
+                return 0;
+            }
+        }
+
+
+
+
+        public Student StudentSearch(string name)
+        {
+            Student std1 = (from d in std.Students where d.Username.Equals(name) select d).First();
+
+            return std1;
+        }
+
+        public void StudentDelete(string name)
+        {
+            var std2 = (from d in std.Students where d.Username.Equals(name) select d).FirstOrDefault();
+            std.Students.Remove(std2);
+            std.SaveChanges();
+        }
+
+
+        public List<Student> Attendence()
+        {
+            List<Student> att = new List<Student>();
+            att = (from a in std.Students select a).ToList();
+            return att;
+        }
+
+
+
+    }
+}
