@@ -38,7 +38,7 @@ namespace ClassMngmnt.Models
 
             catch (Exception e)
             {
-                return 0;
+                throw;
             }
         }
 

@@ -30,7 +30,7 @@ namespace ClassMngmnt.Models
 
             catch (Exception e)
             {
-                return 0;
+                throw;
             }
         }
 
@@ -39,7 +39,7 @@ namespace ClassMngmnt.Models
 
         public Student StudentSearch(string name)
         {
-            Student std1 = (from d in std.Students where d.Username.Equals(name) select d).First();
+            Student std1 = (from d in std.Students where d.Username.Equals(name) select d).FirstOrDefault();
 
             return std1;
         }
@@ -47,7 +47,10 @@ namespace ClassMngmnt.Models
         public void StudentDelete(string name)
         {
             var std2 = (from d in std.Students where d.Username.Equals(name) select d).FirstOrDefault();
-            std.Students.Remove(std2);
+            if (std2 != null)
+            {
+                std.Students.Remove(std2);
+            }
             std.SaveChanges();
         }
 

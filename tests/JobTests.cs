@@ -50,13 +50,14 @@ public class JobTests
     public void StudentSearch()
     {
         Assert.Equal("bea@x.org", teachers.StudentSearch("bea").Email);
-        Assert.Throws<InvalidOperationException>(() => teachers.StudentSearch("cid"));
+        Assert.Null(teachers.StudentSearch("cid"));
     }
 
     [Fact]
     public void StudentDelete()
     {
         teachers.StudentDelete("ann");
+        teachers.StudentDelete("cid");
         Assert.Equal("bea", teachers.Attendence().Single().Username);
     }
 
