@@ -6,7 +6,7 @@ namespace ClassMngmnt.Models
     public interface IStudentInterface
     {
          void add(Object o);
-         int login_Check(string e, string p);
+         int login_Check(string email, string password);
 
 
     }

@@ -6,11 +6,11 @@ namespace ClassMngmnt.Models
 {
     public interface ITeacherInterface
     {
-        Student StudentSearch(string n);
-        void StudentDelete(String n);
+        Student StudentSearch(string name);
+        void StudentDelete(string name);
         List<Student> Attendence();
 
-        int login_Check(string e, string p);
+        int login_Check(string email, string password);
 
 
 
