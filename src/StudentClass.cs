@@ -19,12 +19,12 @@ namespace ClassMngmnt.Models
         }
         public int login_Check(string email,string password)
         {
-            ClassMngmntEntities9 eb = new ClassMngmntEntities9();
+            ClassMngmntEntities9 db = new ClassMngmntEntities9();
             Student s = new Student();
 
             try
             {
-                s = (from c in eb.Students where c.Email.Equals(email) && c.Password.Equals(password) select c).FirstOrDefault();
+                s = (from c in db.Students where c.Email.Equals(email) && c.Password.Equals(password) select c).FirstOrDefault();
 
                 if (s != null)
                 {

@@ -7,16 +7,16 @@ namespace ClassMngmnt.Models
 {
     public class TeacherClass:ITeacherInterface
     {
-        ClassMngmntEntities9 std = new ClassMngmntEntities9();
+        ClassMngmntEntities9 db = new ClassMngmntEntities9();
 
         public int login_Check(string email, string password)
         {
-            ClassMngmntEntities9 eb = new ClassMngmntEntities9();
+            ClassMngmntEntities9 db = new ClassMngmntEntities9();
             Teacher t = new Teacher();
 
             try
             {
-                t = (from c in eb.Teachers where c.Email.Equals(email) && c.Password.Equals(password) select c).FirstOrDefault();
+                t = (from c in db.Teachers where c.Email.Equals(email) && c.Password.Equals(password) select c).FirstOrDefault();
 
                 if (t != null)
                 {
@@ -39,26 +39,26 @@ namespace ClassMngmnt.Models
 
         public Student StudentSearch(string name)
         {
-            Student std1 = (from d in std.Students where d.Username.Equals(name) select d).FirstOrDefault();
+            Student std1 = (from d in db.Students where d.Username.Equals(name) select d).FirstOrDefault();
 
             return std1;
         }
 
         public void StudentDelete(string name)
         {
-            var std2 = (from d in std.Students where d.Username.Equals(name) select d).FirstOrDefault();
-            if (std2 != null)
+            var student = (from d in db.Students where d.Username.Equals(name) select d).FirstOrDefault();
+            if (student != null)
             {
-                std.Students.Remove(std2);
+                db.Students.Remove(student);
             }
-            std.SaveChanges();
+            db.SaveChanges();
         }
 
 
         public List<Student> Attendence()
         {
             List<Student> att = new List<Student>();
-            att = (from a in std.Students select a).ToList();
+            att = (from a in db.Students select a).ToList();
             return att;
         }
 
