@@ -39,9 +39,7 @@ namespace ClassMngmnt.Models
 
         public Student StudentSearch(string name)
         {
-            Student std1 = (from d in db.Students where d.Username.Equals(name) select d).FirstOrDefault();
-
-            return std1;
+            return (from d in db.Students where d.Username.Equals(name) select d).FirstOrDefault();
         }
 
         public void StudentDelete(string name)
@@ -57,9 +55,7 @@ namespace ClassMngmnt.Models
 
         public List<Student> Attendence()
         {
-            List<Student> att = new List<Student>();
-            att = (from a in db.Students select a).ToList();
-            return att;
+            return (from a in db.Students select a).ToList();
         }
 
 
